@@ -42,5 +42,17 @@ namespace msgbox_ветвление.Tests
         {
             Assert.Equal("msgbox_ветвление", Xdotool("getwindowname " + MainWindow()));
         }
+
+        [Fact]
+        public void ExitEndsTheProgram()
+        {
+            var window = MainWindow();
+            // "выход" lies at (16, 536), 179 by 29, in the designer's 795 by 622 client area; Mono scales the form to its font.
+            var geometry = Xdotool("getwindowgeometry --shell " + window).Split('\n', '=');
+            int width = int.Parse(geometry[7]), height = int.Parse(geometry[9]);
+            Xdotool(string.Format("mousemove --window {0} {1} {2} click 1", window, (16 + 179 / 2) * width / 795, (536 + 29 / 2) * height / 622));
+            Assert.True(program.WaitForExit(30000));
+            Assert.Equal(0, program.ExitCode);
+        }
     }
 }
