@@ -17,19 +17,16 @@ namespace msgbox_ветвление
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            Int16 kod;
-            // YesNo | Information gives only Yes and No buttons, so the result always fits in
-            // Int16.
-            kod = (Int16)Interaction.MsgBox("проверка", MsgBoxStyle.YesNo | MsgBoxStyle.Information, "использование MsgBox при организации ветвления");
-            // MsgBox returns 6 for Yes and 7 for No. Any other value matches neither branch, so
-            // the label keeps its old text.
-            if (kod == 6)
+            MsgBoxResult kod;
+            kod = Interaction.MsgBox("проверка", MsgBoxStyle.YesNo | MsgBoxStyle.Information, "использование MsgBox при организации ветвления");
+            // Any other answer matches neither branch, so the label keeps its old text.
+            if (kod == MsgBoxResult.Yes)
             {
                 Interaction.MsgBox("Нажата кнопка 'Да'", MsgBoxStyle.OkOnly, "результат выбора");
                 Label1.Text = "Нажата кнопка 'Да'";
             }
 
-            if (kod == 7)
+            if (kod == MsgBoxResult.No)
             {
                 Interaction.MsgBox("Нажата кнопка 'Нет'", MsgBoxStyle.OkOnly, "результат выбора");
                 Label1.Text = "Нажата кнопка 'Нет'";
