@@ -22,8 +22,7 @@ namespace msgbox_ветвление.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new System.Resources.ResourceManager("msgbox_ветвление.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("msgbox_ветвление.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
